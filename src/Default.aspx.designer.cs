@@ -1,0 +1,7 @@
+namespace WebApplication
+{
+    public partial class _default
+    {
+        protected global::System.Web.UI.HtmlControls.HtmlForm form1;
+    }
+}
